@@ -1,5 +1,5 @@
 using Ascend;
-using DLCoreEngineCs;
+using GalteZa.DLCoreEngineCs;
 using GalteZa.Common;
 using GalteZa.UI;
 using GalteZaUC.UserControls;
