@@ -17,7 +17,7 @@ public class DLPopup : Form
 
     public string PopupTitle { get { return Text; } set { Text = value; } }
     public string PopupMessage { get { return message.Text; } set { message.Text = value; } }
-    public PopupMethod_Enum PopupMethod { get { return PopupMethod_Enum.TopMost; } set { TopMost = true; } }
+    public PopupMethod_Enum PopupMethod { get { return PopupMethod_Enum.TopMost; } set { TopMost = value == PopupMethod_Enum.TopMost; } }
 
     public bool HideOnClick { get; set; }
     public int PopupAutoCloseTimer { get; set; }

@@ -1,6 +1,5 @@
 // Stand-in for the maker's SQL editor control: a plain multi-line text box whose text is the
 // control's Text. The toolbar and highlighting properties are kept for the designers only.
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -13,7 +12,6 @@ public class DLSQLEditor : UserControl
         Controls.Add(editor);
     }
 
-    [Browsable(true)]
     public override string Text { get { return editor.Text; } set { editor.Text = value; } }
 
     public bool IsReadOnly { get { return editor.ReadOnly; } set { editor.ReadOnly = value; } }
