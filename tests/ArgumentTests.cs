@@ -94,14 +94,14 @@ namespace SqlTableZip.Tests
             CoreStatic.AutoStartParametersStruct saved = default(CoreStatic.AutoStartParametersStruct);
             saved.ExportFile = "a.sqz";
             saved.ExportBufferSize = 500;
-            saved.Query = "SELECT 1";
+            saved.Query = "SELECT 1 WHERE a < 2 & b > 0";
             string file = Path.Combine(TestFiles.NewFolder(), "config.xml");
             File.WriteAllText(file, CoreStatic.GenerateXmlConfigurationString(saved));
 
             CoreStatic.LoadArguments(new[] { "/Query:SELECT 2", "/ConfigFile:" + file, "/ExportBufferSize:700" });
 
             Assert.Equal("a.sqz", CoreStatic.AutoStartParameters.ExportFile);
-            Assert.Equal("SELECT 1", CoreStatic.AutoStartParameters.Query);
+            Assert.Equal("SELECT 1 WHERE a < 2 & b > 0", CoreStatic.AutoStartParameters.Query);
             Assert.Equal(700, CoreStatic.AutoStartParameters.ExportBufferSize);
         }
 

@@ -421,7 +421,8 @@ namespace GalteZa.Classes
                 {
                     // Each written field is also echoed to the console.
                     Console.WriteLine("{0} = {1}", field.Name, field.GetValue(autoStartParameters));
-                    o += String.Format("\t<{0}>{1}</{2}>\n", field.Name, field.GetValue(autoStartParameters),
+                    o += String.Format("\t<{0}>{1}</{2}>\n", field.Name,
+                        System.Security.SecurityElement.Escape(Convert.ToString(field.GetValue(autoStartParameters))),
                         field.Name);
                 }
             }

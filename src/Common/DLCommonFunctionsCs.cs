@@ -24,8 +24,10 @@ namespace GalteZa.Common
                 {
                     // get guid
                     String guidPart = arg;
-                    // Braces are stripped so the rest of the argument is parsed as a Guid; text
-                    // that does not parse makes the Guid constructor throw FormatException.
+                    // The switch and braces are stripped so the rest of the argument is parsed as
+                    // a Guid; text that does not parse makes the Guid constructor throw
+                    // FormatException.
+                    guidPart = guidPart.Replace("/connect", "");
                     guidPart = guidPart.Replace("{", "");
                     guidPart = guidPart.Replace("}", "");
 
