@@ -220,37 +220,37 @@ namespace GalteZa.Classes
                 argumentPrefix = "/BackupConnectionString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ExportServerConnectionString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ExportServerConnectionString = argument.Substring(argumentPrefix.Length);
                 }
 
                 argumentPrefix = "/ExportConnectionString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ExportServerConnectionString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ExportServerConnectionString = argument.Substring(argumentPrefix.Length);
                 }
 
                 argumentPrefix = "/ExportServerConnectionString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ExportServerConnectionString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ExportServerConnectionString = argument.Substring(argumentPrefix.Length);
                 }
 
                 argumentPrefix = "/RestoreConnectionString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ImportServerConnectionString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ImportServerConnectionString = argument.Substring(argumentPrefix.Length);
                 }
 
                 argumentPrefix = "/ImportConnectionString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ImportServerConnectionString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ImportServerConnectionString = argument.Substring(argumentPrefix.Length);
                 }
 
                 argumentPrefix = "/ImportServerConnectionString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ImportServerConnectionString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ImportServerConnectionString = argument.Substring(argumentPrefix.Length);
                 }
 
 
@@ -274,14 +274,14 @@ namespace GalteZa.Classes
                 argumentPrefix = "/ExportServerConnectionObject:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ExportServerConnectionObject = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ExportServerConnectionObject = argument.Substring(argumentPrefix.Length);
                 }
 
 
                 argumentPrefix = "/ImportServerConnectionObject:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.ImportServerConnectionObject = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.ImportServerConnectionObject = argument.Substring(argumentPrefix.Length);
                 }
 
 
@@ -289,14 +289,14 @@ namespace GalteZa.Classes
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
                     AutoStartParameters.ExportServerConnectionObject =
-                        argument.Substring((argumentPrefix.Length));
+                        argument.Substring(argumentPrefix.Length);
                 }
 
                 argumentPrefix = "/ExportConnectionStringObject:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
                     AutoStartParameters.ExportServerConnectionObject =
-                        argument.Substring((argumentPrefix.Length));
+                        argument.Substring(argumentPrefix.Length);
                 }
 
 
@@ -304,7 +304,7 @@ namespace GalteZa.Classes
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
                     AutoStartParameters.ImportServerConnectionObject =
-                        argument.Substring((argumentPrefix.Length));
+                        argument.Substring(argumentPrefix.Length);
                 }
 
 
@@ -312,7 +312,7 @@ namespace GalteZa.Classes
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
                     AutoStartParameters.ImportServerConnectionObject =
-                        argument.Substring((argumentPrefix.Length));
+                        argument.Substring(argumentPrefix.Length);
                 }
 
 
@@ -338,7 +338,7 @@ namespace GalteZa.Classes
                 argumentPrefix = "/Action:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.Action =(argument.Substring((argumentPrefix.Length)));
+                    AutoStartParameters.Action = argument.Substring(argumentPrefix.Length);
                 }
 
                 
@@ -348,7 +348,7 @@ namespace GalteZa.Classes
                     // Convert.ToBoolean accepts only true or false, ignoring case; other text
                     // throws out of LoadArguments.
                     AutoStartParameters.ExportOverwriteOutputTable =
-                        System.Convert.ToBoolean(argument.Substring((argumentPrefix.Length)));
+                        Convert.ToBoolean(argument.Substring(argumentPrefix.Length));
                 }
 
                 
@@ -385,19 +385,19 @@ namespace GalteZa.Classes
                 {
                     // Same true-or-false rule as /OverwriteOutputTable.
                     AutoStartParameters.BatchProcess =
-                        Convert.ToBoolean(argument.Substring((argumentPrefix.Length)));
+                        Convert.ToBoolean(argument.Substring(argumentPrefix.Length));
                 }
 
                 argumentPrefix = "/BatchTableIncludeString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.BatchTableIncludeString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.BatchTableIncludeString = argument.Substring(argumentPrefix.Length);
                 }
 
                 argumentPrefix = "/BatchTableExcludeString:";
                 if (argument.IndexOf(argumentPrefix, StringComparison.CurrentCultureIgnoreCase) >= 0)
                 {
-                    AutoStartParameters.BatchTableExcludeString = argument.Substring((argumentPrefix.Length));
+                    AutoStartParameters.BatchTableExcludeString = argument.Substring(argumentPrefix.Length);
                 }
             }
         }
