@@ -410,7 +410,7 @@ namespace GalteZa.Classes
         /// </summary>
         public static string GenerateXmlConfigurationString(AutoStartParametersStruct autoStartParameters)
         {
-            string o = "<config>\n";
+            string xmlConfiguration = "<config>\n";
 
             // https://stackoverflow.com/questions/46579156/how-can-i-get-all-fields-and-their-values-from-a-structure
             foreach (FieldInfo field in typeof(AutoStartParametersStruct).GetFields(
@@ -421,14 +421,14 @@ namespace GalteZa.Classes
                 {
                     // Each written field is also echoed to the console.
                     Console.WriteLine("{0} = {1}", field.Name, field.GetValue(autoStartParameters));
-                    o += String.Format("\t<{0}>{1}</{2}>\n", field.Name,
+                    xmlConfiguration += String.Format("\t<{0}>{1}</{2}>\n", field.Name,
                         System.Security.SecurityElement.Escape(Convert.ToString(field.GetValue(autoStartParameters))),
                         field.Name);
                 }
             }
 
-            o += "</config>";
-            return o;
+            xmlConfiguration += "</config>";
+            return xmlConfiguration;
         }
 
         private static void RemoveFolderFromEnvPath()

@@ -75,16 +75,16 @@ namespace GalteZa.UI
 
 		private void ShowNewVersionPopup()
 		{
-			DLPopup p = new DLPopup();
-			p.HideOnClick = true;
-			p.PopupMethod = DLPopup.PopupMethod_Enum.TopMost;
-			p.PopupTitle = "New Version Notification";
-			p.PopupMessage="There's a new version available\nClick to Upgrade";
-			p.PopupAutoCloseTimer = 5;
-			using(p)
+			DLPopup popup = new DLPopup();
+			popup.HideOnClick = true;
+			popup.PopupMethod = DLPopup.PopupMethod_Enum.TopMost;
+			popup.PopupTitle = "New Version Notification";
+			popup.PopupMessage="There's a new version available\nClick to Upgrade";
+			popup.PopupAutoCloseTimer = 5;
+			using(popup)
 			{
-				p.Show();
-				p.BringToFront();
+				popup.Show();
+				popup.BringToFront();
 			}
 
 		}
